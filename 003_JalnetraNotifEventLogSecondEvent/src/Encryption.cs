@@ -9,9 +9,9 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
 {
     public static class Encryption
     {
-        // placeholder
-        private static byte[] KEY = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
-        // placeholder
+        // DES の鍵 (DES が弱い鍵として拒否しない値)
+        private static byte[] KEY = { 0x3C, 0x91, 0x5E, 0x27, 0xA4, 0x6B, 0xD8, 0x13 };
+        // 初期化ベクタ
         private static byte[] IV = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
 
         public FilterAccess()
         {
-            this.filePath = System.AppDomain.CurrentDomain.BaseDirectory + "Filter.xml";
+            this.filePath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Filter.xml");
         }
 
         public FilterAccess(string filePath)

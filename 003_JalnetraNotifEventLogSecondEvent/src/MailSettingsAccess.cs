@@ -26,7 +26,7 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
         /// </summary>
         public MailSettingsAccess()
         {
-            this.filePath = AppDomain.CurrentDomain.BaseDirectory + "MailSettings.xml";
+            this.filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MailSettings.xml");
         }
 
         /// <summary>

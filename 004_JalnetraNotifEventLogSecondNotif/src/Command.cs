@@ -55,25 +55,25 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
 
                 // Both the test and the replacement use the original token; a value put in by an
                 // earlier placeholder is never matched by a later one.
-                if (eachArgument.Contains(CommandArgumentType.DateTime.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.TimeCreated.ToStringExtension())) {
                     if (!eventLogRow.IsTimeCreatedNull()) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.DateTime.ToStringExtension(),
+                            CommandArgumentType.TimeCreated.ToStringExtension(),
                             eventLogRow.TimeCreated.ToString("yyyyMMddHHmmss")
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.DateTime.ToStringExtension(),
+                            CommandArgumentType.TimeCreated.ToStringExtension(),
                             string.Empty
                             );
                     }
                 }
 
-                if (eachArgument.Contains(CommandArgumentType.LevelDisplayName.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.Level.ToStringExtension())) {
                     if (!eventLogRow.IsLevelDisplayNameNull() && eventLogRow.LevelDisplayName.Length>0) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.LevelDisplayName.ToStringExtension(),
+                            CommandArgumentType.Level.ToStringExtension(),
                             eventLogRow.LevelDisplayName
                             );
                     }
@@ -81,13 +81,13 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                         // Numeric values have no spaces, so they are not quoted; text values are
                         // escaped and wrapped in double quotes so spaces stay inside one argument.
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.LevelDisplayName.ToStringExtension(),
+                            CommandArgumentType.Level.ToStringExtension(),
                             eventLogRow.Level.ToString()
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.LevelDisplayName.ToStringExtension(),
+                            CommandArgumentType.Level.ToStringExtension(),
                             string.Empty
                             );
                     }
@@ -126,58 +126,58 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                     }
                 }
 
-                if (eachArgument.Contains(CommandArgumentType.EventID.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.Id.ToStringExtension())) {
                     if (!eventLogRow.IsIdNull()) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.EventID.ToStringExtension(),
+                            CommandArgumentType.Id.ToStringExtension(),
                             eventLogRow.Id.ToString()
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.EventID.ToStringExtension(),
+                            CommandArgumentType.Id.ToStringExtension(),
                             string.Empty
                             );
                     }
                 }
 
-                if (eachArgument.Contains(CommandArgumentType.TaskDisplayName.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.Task.ToStringExtension())) {
                     if (!eventLogRow.IsTaskDisplayNameNull() && eventLogRow.TaskDisplayName.Length > 0) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.TaskDisplayName.ToStringExtension(),
+                            CommandArgumentType.Task.ToStringExtension(),
                             eventLogRow.TaskDisplayName.EscapeCommandArgument().WithDoubleQuotations()
                             );
                     }
                     else if (!eventLogRow.IsTaskNull()) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.TaskDisplayName.ToStringExtension(),
+                            CommandArgumentType.Task.ToStringExtension(),
                             eventLogRow.Task.ToString()
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.TaskDisplayName.ToStringExtension(),
+                            CommandArgumentType.Task.ToStringExtension(),
                             string.Empty
                             );
                     }
                 }
                 
-                if (eachArgument.Contains(CommandArgumentType.KeywordsDisplayNames.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.Keywords.ToStringExtension())) {
                     if (!eventLogRow.IsKeywordsDisplayNamesNull() && eventLogRow.KeywordsDisplayNames.Length>0) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.KeywordsDisplayNames.ToStringExtension(),
+                            CommandArgumentType.Keywords.ToStringExtension(),
                             eventLogRow.KeywordsDisplayNames.EscapeCommandArgument().WithDoubleQuotations()
                             );
                     }
                     else if (!eventLogRow.IsKeywordsNull()) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.KeywordsDisplayNames.ToStringExtension(),
+                            CommandArgumentType.Keywords.ToStringExtension(),
                             eventLogRow.Keywords.ToString()
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.KeywordsDisplayNames.ToStringExtension(),
+                            CommandArgumentType.Keywords.ToStringExtension(),
                             string.Empty
                             );
                     }
@@ -213,22 +213,22 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                     }
                 }
 
-                if (eachArgument.Contains(CommandArgumentType.OpcodeDisplayName.ToStringExtension())) {
+                if (eachArgument.Contains(CommandArgumentType.Opcode.ToStringExtension())) {
                     if (!eventLogRow.IsOpcodeDisplayNameNull() && eventLogRow.OpcodeDisplayName.Length > 0) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.OpcodeDisplayName.ToStringExtension(),
+                            CommandArgumentType.Opcode.ToStringExtension(),
                             eventLogRow.OpcodeDisplayName.EscapeCommandArgument().WithDoubleQuotations()
                             );
                     }
                     else if (!eventLogRow.IsOpcodeNull()) {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.OpcodeDisplayName.ToStringExtension(),
+                            CommandArgumentType.Opcode.ToStringExtension(),
                             eventLogRow.Opcode.ToString()
                             );
                     }
                     else {
                         argumentPattern = argumentPattern.Replace(
-                            CommandArgumentType.OpcodeDisplayName.ToStringExtension(),
+                            CommandArgumentType.Opcode.ToStringExtension(),
                             string.Empty
                             );
                     }

@@ -165,7 +165,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                 arguments = mailSettingsAccess.GetCommandSetting()[0].Arguments;
             }
 
-            if (commandRunType == CommandRunType.MailOnly || commandRunType == CommandRunType.Both)
+            if (commandRunType == CommandRunType.MailOnly || commandRunType == CommandRunType.MailAndCommand)
             {
                 try
                 {
@@ -207,7 +207,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
             }
 
             // Under Both, the command runs only after mail succeeded.
-            if (commandRunType == CommandRunType.CommandOnly || commandRunType == CommandRunType.Both)
+            if (commandRunType == CommandRunType.CommandOnly || commandRunType == CommandRunType.MailAndCommand)
             {
                 try
                 {
