@@ -5,6 +5,24 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 {
     partial class NotifEventLogUIForm
     {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージド リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponentPart3()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(NotifEventLogUIForm));
@@ -186,34 +204,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             this.filterTabPage.Controls.Add(this.andOrFilterLabel);
             this.filterTabPage.Controls.Add(this.eventLogTypeScopeComboBox);
             this.filterTabPage.Controls.Add(this.eventLogTypeScopeLabel);
-            this.executeCommandFileErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error"));
-            this.smtpServerErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error1"));
-            this.toAddressErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error2"));
-            this.operatorErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error3"));
-            this.fromAddressErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error4"));
-            this.itemErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error5"));
-            this.andOrErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error6"));
-            this.portErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error7"));
-            this.valueErrorProvider.SetError(this.filterTabPage, resources.GetString("filterTabPage.Error8"));
             this.filterTabPage.Font = null;
-            this.andOrErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment"))));
-            this.portErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment1"))));
-            this.executeCommandFileErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment2"))));
-            this.valueErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment3"))));
-            this.fromAddressErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment4"))));
-            this.operatorErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment5"))));
-            this.toAddressErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment6"))));
-            this.itemErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment7"))));
-            this.smtpServerErrorProvider.SetIconAlignment(this.filterTabPage, ((ErrorIconAlignment)(resources.GetObject("filterTabPage.IconAlignment8"))));
-            this.operatorErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding"))));
-            this.executeCommandFileErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding1"))));
-            this.andOrErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding2"))));
-            this.toAddressErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding3"))));
-            this.smtpServerErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding4"))));
-            this.valueErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding5"))));
-            this.itemErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding6"))));
-            this.fromAddressErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding7"))));
-            this.portErrorProvider.SetIconPadding(this.filterTabPage, ((int)(resources.GetObject("filterTabPage.IconPadding8"))));
             this.filterTabPage.Name = "filterTabPage";
             this.filterTabPage.UseVisualStyleBackColor = true;
             // 
@@ -517,5 +508,97 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             this.toAddressErrorProvider.SetIconAlignment(this.valueFilterComboBox, ((ErrorIconAlignment)(resources.GetObject("valueFilterComboBox.IconAlignment"))));
             this.executeCommandFileErrorProvider.SetIconAlignment(this.valueFilterComboBox, ((ErrorIconAlignment)(resources.GetObject("valueFilterComboBox.IconAlignment1"))));
         }
+
+        private System.Windows.Forms.TabControl settingsTabControl;
+        private System.Windows.Forms.TabPage smtpServerTabPage;
+        private System.Windows.Forms.Button sendTestMailButton;
+        private System.Windows.Forms.CheckBox sslEnableCheckBox;
+        private System.Windows.Forms.TextBox subjectTextBox;
+        private System.Windows.Forms.TextBox fromAddressDisplayNameTextBox;
+        private System.Windows.Forms.TextBox fromAddressTextBox;
+        private System.Windows.Forms.TextBox smtpAuthPasswordTextBox;
+        private System.Windows.Forms.TextBox smtpAuthUserTextBox;
+        private System.Windows.Forms.TextBox portTextBox;
+        private System.Windows.Forms.TextBox smtpServerTextBox;
+        private System.Windows.Forms.Label subjectLabel;
+        private System.Windows.Forms.Label fromAddressDisplayNameLabel;
+        private System.Windows.Forms.Label fromAddressLabel;
+        private System.Windows.Forms.Label smtpAuthPasswordLabel;
+        private System.Windows.Forms.Label smtpAuthUserLabel;
+        private System.Windows.Forms.Label portLabel;
+        private System.Windows.Forms.Label smtpServerLabel;
+        private System.Windows.Forms.TabPage notificationDestinationTabPage;
+        private System.Windows.Forms.DataGridView toAddressDataGridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn notificationDestinationIdDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toAddressDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toAddressDisplayNameDataGridViewTextBoxColumn;
+        private System.Windows.Forms.BindingSource notificationDestinationDataTableBindingSource;
+        private System.Windows.Forms.Button deleteToAddressButton;
+        private System.Windows.Forms.Button updateToAddressButton;
+        private System.Windows.Forms.Button addToAddressButton;
+        private System.Windows.Forms.TextBox toAddressDisplayNameTextBox;
+        private System.Windows.Forms.TextBox toAddressTextBox;
+        private System.Windows.Forms.Label toAddressDisplayNameLabel;
+        private System.Windows.Forms.Label toAddressLabel;
+        private System.Windows.Forms.TabPage filterTabPage;
+        private System.Windows.Forms.Button deleteFilterButton;
+        private System.Windows.Forms.Button updateFilterButton;
+        private System.Windows.Forms.Button addFilterButton;
+        private System.Windows.Forms.Button detailFilterButton;
+        private System.Windows.Forms.DataGridView filterDataGridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn filterIdDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn andOrDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn itemDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn filterDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn valueDataGridViewTextBoxColumn;
+        private System.Windows.Forms.BindingSource filterDataTableBindingSource;
+        private System.Windows.Forms.TextBox valueFilterTextBox;
+        private System.Windows.Forms.ComboBox valueFilterComboBox;
+        private System.Windows.Forms.Label valueFilterLabel;
+        private System.Windows.Forms.ComboBox operatorFilterComboBox;
+        private System.Windows.Forms.Label operatorFilterLabel;
+        private System.Windows.Forms.ComboBox itemFilterComboBox;
+        private System.Windows.Forms.Label itemFilterLabel;
+        private System.Windows.Forms.ComboBox andOrFilterComboBox;
+        private System.Windows.Forms.Label andOrFilterLabel;
+        private System.Windows.Forms.ComboBox eventLogTypeScopeComboBox;
+        private System.Windows.Forms.Label eventLogTypeScopeLabel;
+        private System.Windows.Forms.TabPage selectItemTabPage;
+        private System.Windows.Forms.CheckBox descriptionCheckBox;
+        private System.Windows.Forms.CheckBox opcodeCheckBox;
+        private System.Windows.Forms.CheckBox machineNameCheckBox;
+        private System.Windows.Forms.CheckBox userNameCheckBox;
+        private System.Windows.Forms.CheckBox keywordsCheckBox;
+        private System.Windows.Forms.CheckBox taskCheckBox;
+        private System.Windows.Forms.CheckBox eventIdCheckBox;
+        private System.Windows.Forms.CheckBox providerNameCheckBox;
+        private System.Windows.Forms.CheckBox logNameCheckBox;
+        private System.Windows.Forms.CheckBox levelCheckBox;
+        private System.Windows.Forms.CheckBox timeCreatedCheckBox;
+        private System.Windows.Forms.TabPage commandTabPage;
+        private System.Windows.Forms.Label argumentsList2Label;
+        private System.Windows.Forms.Label argumentsList1Label;
+        private System.Windows.Forms.Label descriptionLabel;
+        private System.Windows.Forms.TextBox commandArgumentTextBox;
+        private System.Windows.Forms.Label commandArgumentLabel;
+        private System.Windows.Forms.Label selectCommandFileLabel;
+        private System.Windows.Forms.Button selectCommandFileButton;
+        private System.Windows.Forms.TextBox selectCommandFileTextBox;
+        private System.Windows.Forms.Label commandTabHeadLabel;
+        private System.Windows.Forms.RadioButton commandOnlyRadioButton;
+        private System.Windows.Forms.RadioButton mailAndCommandRadioButton;
+        private System.Windows.Forms.RadioButton mailOnlyRadioButton;
+        private System.Windows.Forms.Button okButton;
+        private System.Windows.Forms.Button cancelButton;
+        private System.Windows.Forms.ErrorProvider toAddressErrorProvider;
+        private System.Windows.Forms.ErrorProvider andOrErrorProvider;
+        private System.Windows.Forms.ErrorProvider itemErrorProvider;
+        private System.Windows.Forms.ErrorProvider operatorErrorProvider;
+        private System.Windows.Forms.ErrorProvider valueErrorProvider;
+        private System.Windows.Forms.ErrorProvider smtpServerErrorProvider;
+        private System.Windows.Forms.ErrorProvider portErrorProvider;
+        private System.Windows.Forms.ErrorProvider fromAddressErrorProvider;
+        private System.Windows.Forms.OpenFileDialog executingFileOpenFileDialog;
+        private System.Windows.Forms.ErrorProvider executeCommandFileErrorProvider;
     }
 }

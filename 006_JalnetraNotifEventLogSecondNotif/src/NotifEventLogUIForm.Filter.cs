@@ -100,9 +100,9 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
                 // reads use that same row.
                 this.andOrFilterComboBox.SelectedIndex = System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.andOrDataGridViewTextBoxColumn.Name].Value);
 
-                // A stored AND/OR of None marks the first condition, which has no preceding
+                // A stored AND/OR of Empty marks the first condition, which has no preceding
                 // condition to join to, so its joiner cannot be edited.
-                if (System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.andOrDataGridViewTextBoxColumn.Name].Value) == (int)FilterString.FilterConditionalIndex.None)
+                if (System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.andOrDataGridViewTextBoxColumn.Name].Value) == (int)FilterString.AndOr.Empty)
                 {
                     this.andOrFilterComboBox.Enabled = false;
                 }
@@ -120,7 +120,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 
                 // Combo-type items keep their value as an index into the value combo. Other items
                 // keep free text.
-                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.itemDataGridViewTextBoxColumn.Name].Value)) == FilterString.FilterOperatorType.Combo)
+                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.itemDataGridViewTextBoxColumn.Name].Value)) == FilterString.FilterOperatorType.Select)
                 {
                     this.valueFilterComboBox.SelectedIndex = System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.valueDataGridViewTextBoxColumn.Name].Value);
                 }
@@ -144,13 +144,13 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             {
                 switch (System.Convert.ToInt32(e.Value))
                 {
-                    case (int)FilterString.FilterConditionalIndex.None:
+                    case (int)FilterString.AndOr.Empty:
                         e.Value = string.Empty;
                         break;
-                    case (int)FilterString.FilterConditionalIndex.And:
+                    case (int)FilterString.AndOr.And:
                         e.Value = "AND";
                         break;
-                    case (int)FilterString.FilterConditionalIndex.Or:
+                    case (int)FilterString.AndOr.Or:
                         e.Value = "OR";
                         break;
                     default:
@@ -170,25 +170,25 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
                     case FilterString.FilterItem.LogName:
                         e.Value = NotifEventLogUIFormResource.NotificationItemLogName;
                         break;
-                    case FilterString.FilterItem.Source:
+                    case FilterString.FilterItem.ProviderName:
                         e.Value = NotifEventLogUIFormResource.NotificationItemSource;
                         break;
-                    case FilterString.FilterItem.EventId:
+                    case FilterString.FilterItem.Id:
                         e.Value = NotifEventLogUIFormResource.NotificationItemEventID;
                         break;
-                    case FilterString.FilterItem.TaskCategory:
+                    case FilterString.FilterItem.Task:
                         e.Value = NotifEventLogUIFormResource.NotificationItemTaskCategory;
                         break;
-                    case FilterString.FilterItem.Keyword:
+                    case FilterString.FilterItem.Keywords:
                         e.Value = NotifEventLogUIFormResource.NotificationItemKeyword;
                         break;
-                    case FilterString.FilterItem.User:
+                    case FilterString.FilterItem.UserName:
                         e.Value = NotifEventLogUIFormResource.NotificationItemUser;
                         break;
-                    case FilterString.FilterItem.Machine:
+                    case FilterString.FilterItem.MachineName:
                         e.Value = NotifEventLogUIFormResource.NotificationItemMachine;
                         break;
-                    case FilterString.FilterItem.OpeCode:
+                    case FilterString.FilterItem.Opcode:
                         e.Value = NotifEventLogUIFormResource.NotificationItemOpeCode;
                         break;
                     case FilterString.FilterItem.Description:
@@ -206,19 +206,19 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
                     case FilterString.FilterOperator.Equal:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorEqual;
                         break;
-                    case FilterString.FilterOperator.NotEqual:
+                    case FilterString.FilterOperator.Except:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorNotEqual;
                         break;
-                    case FilterString.FilterOperator.GreaterThan:
+                    case FilterString.FilterOperator.Large:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorGreaterThan;
                         break;
-                    case FilterString.FilterOperator.LessThan:
+                    case FilterString.FilterOperator.Small:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorLessThan;
                         break;
-                    case FilterString.FilterOperator.GreaterThanAndEqual:
+                    case FilterString.FilterOperator.MoreThan:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorGreaterThanAndEqual;
                         break;
-                    case FilterString.FilterOperator.LessThanAndEqual:
+                    case FilterString.FilterOperator.NotMoreThan:
                         e.Value = NotifEventLogUIFormResource.FilterOperatorLessThanAndEqual;
                         break;
                     case FilterString.FilterOperator.Like:
@@ -236,7 +236,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             {
                 // Only combo-type items store a StandardEventLevel number in the value column.
                 // Free-text values are shown as stored.
-                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)System.Convert.ToInt32(this.filterDataGridView.Rows[e.RowIndex].Cells[this.itemDataGridViewTextBoxColumn.Name].Value)) == FilterString.FilterOperatorType.Combo)
+                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)System.Convert.ToInt32(this.filterDataGridView.Rows[e.RowIndex].Cells[this.itemDataGridViewTextBoxColumn.Name].Value)) == FilterString.FilterOperatorType.Select)
                 {
                     switch ((System.Diagnostics.Eventing.Reader.StandardEventLevel)System.Convert.ToInt32(e.Value))
                     {
@@ -381,7 +381,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 
                 // Numeric items must hold a whole number that fits in an int. For example, "4624"
                 // passes, while "4.5", "abc" and "99999999999" all fail.
-                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)FilterString.GetFilterItemValue(this.itemFilterComboBox.SelectedIndex)) == FilterString.FilterOperatorType.Numerical)
+                if (FilterString.GetFilterOperatorType((FilterString.FilterItem)FilterString.GetFilterItemValue(this.itemFilterComboBox.SelectedIndex)) == FilterString.FilterOperatorType.Numeric)
                 {
                     int number = 0;
                     //文字列から整数に変換できなかったとき、
@@ -452,23 +452,23 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 
         /// <summary>
         /// Maps the radio buttons to a run type. If neither the mail-only nor the mail-and-command
-        /// button is checked, the result is Command.
+        /// button is checked, the result is CommandOnly.
         /// </summary>
         private CommandRunType GetSelectedCommandRunType()
         {
-            CommandRunType runType = CommandRunType.Mail;
+            CommandRunType runType = CommandRunType.MailOnly;
 
             if (this.mailOnlyRadioButton.Checked)
             {
-                runType = CommandRunType.Mail;
+                runType = CommandRunType.MailOnly;
             }
             else if (this.mailAndCommandRadioButton.Checked)
             {
-                runType = CommandRunType.Both;
+                runType = CommandRunType.MailAndCommand;
             }
             else
             {
-                runType = CommandRunType.Command;
+                runType = CommandRunType.CommandOnly;
             }
 
             return runType;

@@ -1,6 +1,7 @@
 using Jalnetra.NotifEventLogSecond.EventLogCollector;
 using Jalnetra.NotifEventLogSecond.EventLogDataAccess;
 using Jalnetra.NotifEventLogSecond.NotificationMail;
+using Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI.Properties;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -10,8 +11,43 @@ using System.Windows.Forms;
 
 namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 {
+    /// <summary>
+    /// 通知イベントログの設定画面
+    /// </summary>
     public partial class NotifEventLogUIForm : Form
     {
+        #region フィールド
+
+        /// <summary>
+        /// 通知設定テーブル
+        /// </summary>
+        private FilterDataSet.NotificationDataTable notificationDataTable = new FilterDataSet.NotificationDataTable();
+
+        /// <summary>
+        /// フィルタテーブル
+        /// </summary>
+        private FilterDataSet.FilterDataTable filterDataTable = new FilterDataSet.FilterDataTable();
+
+        /// <summary>
+        /// 通知先テーブル
+        /// </summary>
+        private MailSettingsDataSet.NotificationDestinationDataTable notificationDestinationDataTable = new MailSettingsDataSet.NotificationDestinationDataTable();
+
+        /// <summary>
+        /// テストメール設定テーブル
+        /// </summary>
+        private MailSettingsDataSet.TestMailSettingDataTable testMailSettingDataTable = new MailSettingsDataSet.TestMailSettingDataTable();
+
+        #endregion
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public NotifEventLogUIForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Leaves layout suspended and BeginInit unmatched; the InitializeComponentPart calls at
         /// the end carry setup on.
@@ -196,34 +232,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             this.smtpServerTabPage.Controls.Add(this.smtpAuthUserLabel);
             this.smtpServerTabPage.Controls.Add(this.portLabel);
             this.smtpServerTabPage.Controls.Add(this.smtpServerLabel);
-            this.executeCommandFileErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error"));
-            this.smtpServerErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error1"));
-            this.toAddressErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error2"));
-            this.operatorErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error3"));
-            this.fromAddressErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error4"));
-            this.itemErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error5"));
-            this.andOrErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error6"));
-            this.portErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error7"));
-            this.valueErrorProvider.SetError(this.smtpServerTabPage, resources.GetString("smtpServerTabPage.Error8"));
             this.smtpServerTabPage.Font = null;
-            this.andOrErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment"))));
-            this.portErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment1"))));
-            this.executeCommandFileErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment2"))));
-            this.valueErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment3"))));
-            this.fromAddressErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment4"))));
-            this.operatorErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment5"))));
-            this.toAddressErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment6"))));
-            this.itemErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment7"))));
-            this.smtpServerErrorProvider.SetIconAlignment(this.smtpServerTabPage, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTabPage.IconAlignment8"))));
-            this.operatorErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding"))));
-            this.executeCommandFileErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding1"))));
-            this.andOrErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding2"))));
-            this.toAddressErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding3"))));
-            this.smtpServerErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding4"))));
-            this.valueErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding5"))));
-            this.itemErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding6"))));
-            this.fromAddressErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding7"))));
-            this.portErrorProvider.SetIconPadding(this.smtpServerTabPage, ((int)(resources.GetObject("smtpServerTabPage.IconPadding8"))));
             this.smtpServerTabPage.Name = "smtpServerTabPage";
             this.smtpServerTabPage.UseVisualStyleBackColor = true;
             // 
@@ -546,5 +555,573 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             InitializeComponentPart5();
             InitializeComponentPart6();
         }
+
+        #region イベント
+
+        /// <summary>
+        /// フォームロード時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void NotifEventLogUIForm_Load(object sender, EventArgs e)
+        {
+            //フィルタ入力の選択肢を設定します。
+            this.andOrFilterComboBox.Items.AddRange(FilterString.GetAndOrDisplayName().ToArray());
+            this.itemFilterComboBox.Items.AddRange(FilterString.GetFilterItemDisplayName().ToArray());
+            this.valueFilterComboBox.Items.AddRange(FilterString.GetLevelFilterDisplayName().ToArray());
+
+            //フィルタ設定の読み込み(ファイルがないときは初回起動として既定値のままにします。)
+            FilterAccess filterAccess = new FilterAccess();
+            if (System.IO.File.Exists(filterAccess.FilePath))
+            {
+                filterAccess.Load();
+                this.notificationDataTable.Merge(filterAccess.GetNotification());
+                this.filterDataTable.Merge(filterAccess.GetFilter());
+
+                if (filterAccess.GetSelectedNotificationItem().Count > 0)
+                {
+                    FilterDataSet.SelectedNotificationItemRow selectedNotificationItemRow = filterAccess.GetSelectedNotificationItem()[0];
+                    this.timeCreatedCheckBox.Checked = selectedNotificationItemRow.TimeCreated;
+                    this.levelCheckBox.Checked = selectedNotificationItemRow.Level;
+                    this.logNameCheckBox.Checked = selectedNotificationItemRow.LogName;
+                    this.providerNameCheckBox.Checked = selectedNotificationItemRow.ProviderName;
+                    this.eventIdCheckBox.Checked = selectedNotificationItemRow.Id;
+                    this.taskCheckBox.Checked = selectedNotificationItemRow.Task;
+                    this.keywordsCheckBox.Checked = selectedNotificationItemRow.Keywords;
+                    this.userNameCheckBox.Checked = selectedNotificationItemRow.UserName;
+                    this.machineNameCheckBox.Checked = selectedNotificationItemRow.MachineName;
+                    this.opcodeCheckBox.Checked = selectedNotificationItemRow.Opcode;
+                    this.descriptionCheckBox.Checked = selectedNotificationItemRow.Description;
+                }
+            }
+
+            //対象イベントログ種別(初回は先頭)
+            this.eventLogTypeScopeComboBox.SelectedIndex = this.notificationDataTable.Count > 0 ? this.notificationDataTable[0].EventTypeScope : 0;
+
+            //メール設定の読み込み
+            CommandRunType runType = CommandRunType.MailOnly;
+            MailSettingsAccess mailSettingsAccess = new MailSettingsAccess();
+            if (System.IO.File.Exists(mailSettingsAccess.FilePath))
+            {
+                mailSettingsAccess.Load();
+
+                if (mailSettingsAccess.GetSmtpServerSettings().Count > 0)
+                {
+                    MailSettingsDataSet.SmtpServerSettingsRow smtpServerSettingsRow = mailSettingsAccess.GetSmtpServerSettings()[0];
+                    this.smtpServerTextBox.Text = smtpServerSettingsRow.SmtpServer;
+                    this.portTextBox.Text = smtpServerSettingsRow.Port.ToString();
+                    this.sslEnableCheckBox.Checked = smtpServerSettingsRow.SslEnable;
+                    this.smtpAuthUserTextBox.Text = smtpServerSettingsRow.SmtpAuthUser;
+                    this.smtpAuthPasswordTextBox.Text = smtpServerSettingsRow.SmtpAuthPassword;
+                    this.fromAddressTextBox.Text = smtpServerSettingsRow.FromAddress;
+                    this.fromAddressDisplayNameTextBox.Text = smtpServerSettingsRow.FromAddressDisplayName;
+                    this.subjectTextBox.Text = smtpServerSettingsRow.Subject;
+                }
+
+                this.notificationDestinationDataTable.Merge(mailSettingsAccess.GetNotificationDestination());
+                this.testMailSettingDataTable.Merge(mailSettingsAccess.GetTestMailSetting());
+
+                if (mailSettingsAccess.GetCommandSetting().Count > 0)
+                {
+                    MailSettingsDataSet.CommandSettingRow commandSettingRow = mailSettingsAccess.GetCommandSetting()[0];
+                    runType = (CommandRunType)commandSettingRow.RunType;
+                    this.selectCommandFileTextBox.Text = commandSettingRow.FileName;
+                    this.commandArgumentTextBox.Text = commandSettingRow.Arguments;
+                }
+            }
+
+            //コマンド実行の種別(初回はメールのみ)
+            switch (runType)
+            {
+                case CommandRunType.MailAndCommand:
+                    this.mailAndCommandRadioButton.Checked = true;
+                    break;
+                case CommandRunType.CommandOnly:
+                    this.commandOnlyRadioButton.Checked = true;
+                    break;
+                default:
+                    this.mailOnlyRadioButton.Checked = true;
+                    break;
+            }
+
+            //一覧にテーブルを表示します。
+            this.filterDataTableBindingSource.DataSource = this.filterDataTable;
+            this.notificationDestinationDataTableBindingSource.DataSource = this.notificationDestinationDataTable;
+
+            ClearFilterInputControl();
+        }
+
+        /// <summary>
+        /// OKボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void okButton_Click(object sender, EventArgs e)
+        {
+            if (IsErrorSetting())
+            {
+                return;
+            }
+
+            try
+            {
+                //フィルタ設定の保存
+                SetNotificationRow();
+                FilterAccess filterAccess = new FilterAccess();
+                filterAccess.SetNotification(this.notificationDataTable);
+                filterAccess.SetFilter(this.filterDataTable);
+
+                FilterDataSet.SelectedNotificationItemDataTable selectedNotificationItemDataTable = new FilterDataSet.SelectedNotificationItemDataTable();
+                FilterDataSet.SelectedNotificationItemRow selectedNotificationItemRow = selectedNotificationItemDataTable.NewSelectedNotificationItemRow();
+                selectedNotificationItemRow.TimeCreated = this.timeCreatedCheckBox.Checked;
+                selectedNotificationItemRow.Level = this.levelCheckBox.Checked;
+                selectedNotificationItemRow.LogName = this.logNameCheckBox.Checked;
+                selectedNotificationItemRow.ProviderName = this.providerNameCheckBox.Checked;
+                selectedNotificationItemRow.Id = this.eventIdCheckBox.Checked;
+                selectedNotificationItemRow.Task = this.taskCheckBox.Checked;
+                selectedNotificationItemRow.Keywords = this.keywordsCheckBox.Checked;
+                selectedNotificationItemRow.UserName = this.userNameCheckBox.Checked;
+                selectedNotificationItemRow.MachineName = this.machineNameCheckBox.Checked;
+                selectedNotificationItemRow.Opcode = this.opcodeCheckBox.Checked;
+                selectedNotificationItemRow.Description = this.descriptionCheckBox.Checked;
+                selectedNotificationItemDataTable.AddSelectedNotificationItemRow(selectedNotificationItemRow);
+                filterAccess.SetSelectedNotificationItem(selectedNotificationItemDataTable);
+
+                filterAccess.Save();
+
+                //メール設定の保存
+                MailSettingsAccess mailSettingsAccess = new MailSettingsAccess();
+                mailSettingsAccess.SetSmtpServerSettings(GetSmtpServerSettingsDataTable());
+                mailSettingsAccess.SetNotificationDestination(this.notificationDestinationDataTable);
+                mailSettingsAccess.SetTestMailSetting(this.testMailSettingDataTable);
+
+                MailSettingsDataSet.CommandSettingDataTable commandSettingDataTable = new MailSettingsDataSet.CommandSettingDataTable();
+                MailSettingsDataSet.CommandSettingRow commandSettingRow = commandSettingDataTable.NewCommandSettingRow();
+                commandSettingRow.RunType = (int)GetSelectedCommandRunType();
+                commandSettingRow.FileName = this.selectCommandFileTextBox.Text;
+                commandSettingRow.Arguments = this.commandArgumentTextBox.Text;
+                commandSettingDataTable.AddCommandSettingRow(commandSettingRow);
+                mailSettingsAccess.SetCommandSetting(commandSettingDataTable);
+
+                mailSettingsAccess.Save();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, string.Format("{0}\r\n\r\n{1}", NotifEventLogUIFormResource.SettingSaveErrorMessage, ex.Message), NotifEventLogUIFormResource.SettingSaveErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Close();
+        }
+
+        /// <summary>
+        /// キャンセルボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void cancelButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// テストメール送信ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void sendTestMailButton_Click(object sender, EventArgs e)
+        {
+            //入力中のSMTPサーバ設定で送信するため、先に入力内容を確認します。
+            if (IsErrorSmtpServer())
+            {
+                return;
+            }
+
+            using (TestSendForm testSendForm = new TestSendForm(GetSmtpServerSettingsDataTable(), this.notificationDestinationDataTable, this.testMailSettingDataTable))
+            {
+                testSendForm.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 通知先追加ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void addToAddressButton_Click(object sender, EventArgs e)
+        {
+            if (IsErrorToAddress())
+            {
+                return;
+            }
+
+            MailSettingsDataSet.NotificationDestinationRow notificationDestinationRow = this.notificationDestinationDataTable.NewNotificationDestinationRow();
+            notificationDestinationRow.ToAddress = this.toAddressTextBox.Text;
+            notificationDestinationRow.ToAddressDisplayName = this.toAddressDisplayNameTextBox.Text;
+            this.notificationDestinationDataTable.AddNotificationDestinationRow(notificationDestinationRow);
+
+            this.toAddressTextBox.Text = string.Empty;
+            this.toAddressDisplayNameTextBox.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// 通知先更新ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void updateToAddressButton_Click(object sender, EventArgs e)
+        {
+            //行が選択されていないときは更新できません。
+            if (this.toAddressDataGridView.SelectedCells.Count == 0)
+            {
+                MessageBox.Show(this, NotifEventLogUIFormResource.NotificationDestinationUpdateErrorMessage, NotifEventLogUIFormResource.NotificationDestinationUpdateErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (IsErrorToAddress())
+            {
+                return;
+            }
+
+            //通知先IDより通知先の行を取得して更新します。
+            MailSettingsDataSet.NotificationDestinationRow notificationDestinationRow = this.notificationDestinationDataTable.FindByNotificationDestinationId(GetSelectedNotificationDestinationId());
+            notificationDestinationRow.ToAddress = this.toAddressTextBox.Text;
+            notificationDestinationRow.ToAddressDisplayName = this.toAddressDisplayNameTextBox.Text;
+
+            this.toAddressTextBox.Text = string.Empty;
+            this.toAddressDisplayNameTextBox.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// 通知先削除ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void deleteToAddressButton_Click(object sender, EventArgs e)
+        {
+            this.toAddressErrorProvider.SetError(this.toAddressTextBox, null);
+
+            //行が選択されていないときは削除できません。
+            if (this.toAddressDataGridView.SelectedCells.Count == 0)
+            {
+                MessageBox.Show(this, NotifEventLogUIFormResource.NotificationDestinationDeleteErrorMessage, NotifEventLogUIFormResource.NotificationDestinationDeleteErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            //通知先IDより通知先の行を取得して削除します。
+            this.notificationDestinationDataTable.Rows.Remove(this.notificationDestinationDataTable.FindByNotificationDestinationId(GetSelectedNotificationDestinationId()));
+
+            this.toAddressTextBox.Text = string.Empty;
+            this.toAddressDisplayNameTextBox.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// 通知先一覧のセルクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void toAddressDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            this.toAddressErrorProvider.SetError(this.toAddressTextBox, null);
+
+            //ヘッダ(-1)のクリックは対象外です。
+            if (e.RowIndex >= 0)
+            {
+                this.toAddressTextBox.Text = System.Convert.ToString(this.toAddressDataGridView.Rows[e.RowIndex].Cells[this.toAddressDataGridViewTextBoxColumn.Name].Value);
+                this.toAddressDisplayNameTextBox.Text = System.Convert.ToString(this.toAddressDataGridView.Rows[e.RowIndex].Cells[this.toAddressDisplayNameDataGridViewTextBoxColumn.Name].Value);
+            }
+        }
+
+        /// <summary>
+        /// フィルタ追加ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void addFilterButton_Click(object sender, EventArgs e)
+        {
+            ClearFilterErrorProvider();
+
+            if (IsErrorFilter(FilterUpdateType.Add))
+            {
+                return;
+            }
+
+            FilterDataSet.FilterRow filterRow = this.filterDataTable.NewFilterRow();
+            SetFilterRow(filterRow);
+            this.filterDataTable.AddFilterRow(filterRow);
+
+            ClearFilterInputControl();
+        }
+
+        /// <summary>
+        /// フィルタ更新ボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void updateFilterButton_Click(object sender, EventArgs e)
+        {
+            ClearFilterErrorProvider();
+
+            //行が選択されていないときは更新できません。
+            if (this.filterDataGridView.SelectedCells.Count == 0)
+            {
+                MessageBox.Show(this, NotifEventLogUIFormResource.FilterUpdateErrorMessage, NotifEventLogUIFormResource.FilterUpdateErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (IsErrorFilter(FilterUpdateType.Update))
+            {
+                return;
+            }
+
+            //フィルタIDよりフィルタの行を取得して更新します。
+            int filterId = System.Convert.ToInt32(this.filterDataGridView.Rows[this.filterDataGridView.SelectedCells[0].RowIndex].Cells[this.filterIdDataGridViewTextBoxColumn.Name].Value);
+            SetFilterRow(this.filterDataTable.FindByFilterId(filterId));
+
+            ClearFilterInputControl();
+        }
+
+        /// <summary>
+        /// 詳細フィルタボタンクリック時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void detailFilterButton_Click(object sender, EventArgs e)
+        {
+            //詳細フィルタ画面は通知設定の先頭行を読み書きします。
+            SetNotificationRow();
+
+            using (DetailFilterForm detailFilterForm = new DetailFilterForm(this.notificationDataTable))
+            {
+                detailFilterForm.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 「AND/OR」選択変更時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void andOrFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            //「AND/OR」を選ぶと項目を選択できます。
+            if (this.andOrFilterComboBox.SelectedIndex > 0)
+            {
+                this.itemFilterComboBox.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// 項目選択変更時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void itemFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.operatorFilterComboBox.Items.Clear();
+
+            if (this.itemFilterComboBox.SelectedIndex < 0)
+            {
+                return;
+            }
+
+            //項目に応じた演算子を設定します。
+            int filterItem = FilterString.GetFilterItemValue(this.itemFilterComboBox.SelectedIndex);
+            this.operatorFilterComboBox.Items.AddRange(FilterString.GetFilterOperatorDisplayName(filterItem).ToArray());
+            this.operatorFilterComboBox.Enabled = true;
+
+            //選択型の項目はコンボボックス、それ以外はテキストボックスで値を入力します。値は演算子の選択後に入力できます。
+            bool isSelect = FilterString.GetFilterOperatorType((FilterString.FilterItem)filterItem) == FilterString.FilterOperatorType.Select;
+            this.valueFilterComboBox.Visible = isSelect;
+            this.valueFilterComboBox.Enabled = false;
+            this.valueFilterTextBox.Visible = !isSelect;
+            this.valueFilterTextBox.Enabled = false;
+        }
+
+        /// <summary>
+        /// 演算子選択変更時の処理を行います。
+        /// </summary>
+        /// <param name="sender">イベントの送信元。</param>
+        /// <param name="e">イベントデータを格納しているイベント引数。</param>
+        private void operatorFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            //演算子を選ぶと値を入力できます。
+            if (this.operatorFilterComboBox.SelectedIndex >= 0)
+            {
+                this.valueFilterComboBox.Enabled = true;
+                this.valueFilterTextBox.Enabled = true;
+            }
+        }
+
+        #endregion
+
+        #region メソッド
+
+        /// <summary>
+        /// 設定の入力エラーがあるかどうかを確認します。エラーのときはそのタブを表示します。
+        /// </summary>
+        private bool IsErrorSetting()
+        {
+            //SMTPサーバタブ
+            if (IsErrorSmtpServer())
+            {
+                this.settingsTabControl.SelectedTab = this.smtpServerTabPage;
+                return true;
+            }
+
+            //通知先タブ(1件以上必要です。)
+            this.toAddressErrorProvider.SetError(this.toAddressTextBox, null);
+            if (this.notificationDestinationDataTable.Count == 0)
+            {
+                this.toAddressErrorProvider.SetError(this.toAddressTextBox, NotifEventLogUIFormResource.InputErrorToAddressNotFound);
+                this.settingsTabControl.SelectedTab = this.notificationDestinationTabPage;
+                return true;
+            }
+
+            //コマンドタブ(コマンドを実行するときのみ)
+            this.executeCommandFileErrorProvider.SetError(this.selectCommandFileTextBox, null);
+            if (GetSelectedCommandRunType() != CommandRunType.MailOnly)
+            {
+                if (this.selectCommandFileTextBox.Text.Length == 0)
+                {
+                    this.executeCommandFileErrorProvider.SetError(this.selectCommandFileTextBox, NotifEventLogUIFormResource.InputErrorExecutingFileNameNotFound);
+                    this.settingsTabControl.SelectedTab = this.commandTabPage;
+                    return true;
+                }
+
+                if (!System.IO.File.Exists(this.selectCommandFileTextBox.Text))
+                {
+                    this.executeCommandFileErrorProvider.SetError(this.selectCommandFileTextBox, NotifEventLogUIFormResource.InputErrorExecutingFileNotFound);
+                    this.settingsTabControl.SelectedTab = this.commandTabPage;
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// SMTPサーバの入力エラーがあるかどうかを確認します。
+        /// </summary>
+        private bool IsErrorSmtpServer()
+        {
+            bool result = false;
+
+            this.smtpServerErrorProvider.SetError(this.smtpServerTextBox, null);
+            this.portErrorProvider.SetError(this.portTextBox, null);
+            this.fromAddressErrorProvider.SetError(this.fromAddressTextBox, null);
+
+            if (this.smtpServerTextBox.Text.Length == 0)
+            {
+                this.smtpServerErrorProvider.SetError(this.smtpServerTextBox, NotifEventLogUIFormResource.InputErrorSmtpServerNotFound);
+                result = true;
+            }
+
+            int port = 0;
+            if (this.portTextBox.Text.Length == 0)
+            {
+                this.portErrorProvider.SetError(this.portTextBox, NotifEventLogUIFormResource.InputErrorPortNotFound);
+                result = true;
+            }
+            else if (!int.TryParse(this.portTextBox.Text, out port))
+            {
+                this.portErrorProvider.SetError(this.portTextBox, NotifEventLogUIFormResource.InputErrorPortFailure);
+                result = true;
+            }
+
+            if (this.fromAddressTextBox.Text.Length == 0)
+            {
+                this.fromAddressErrorProvider.SetError(this.fromAddressTextBox, NotifEventLogUIFormResource.InputErrorFromAddressNotFound);
+                result = true;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// 通知先アドレスの入力エラーがあるかどうかを確認します。
+        /// </summary>
+        private bool IsErrorToAddress()
+        {
+            this.toAddressErrorProvider.SetError(this.toAddressTextBox, null);
+
+            if (this.toAddressTextBox.Text.Length == 0)
+            {
+                this.toAddressErrorProvider.SetError(this.toAddressTextBox, NotifEventLogUIFormResource.InputErrorToAddressNotFound);
+                return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// 通知先一覧で選択している行の通知先IDを取得します。
+        /// </summary>
+        private int GetSelectedNotificationDestinationId()
+        {
+            return System.Convert.ToInt32(this.toAddressDataGridView.Rows[this.toAddressDataGridView.SelectedCells[0].RowIndex].Cells[this.notificationDestinationIdDataGridViewTextBoxColumn.Name].Value);
+        }
+
+        /// <summary>
+        /// フィルタの入力内容をフィルタの行に設定します。
+        /// </summary>
+        /// <param name="filterRow">フィルタの行。</param>
+        private void SetFilterRow(FilterDataSet.FilterRow filterRow)
+        {
+            //先頭の条件は「AND/OR」が空欄(AndOr.Empty)のままです。
+            filterRow.AndOr = this.andOrFilterComboBox.SelectedIndex;
+            filterRow.Item = FilterString.GetFilterItemValue(this.itemFilterComboBox.SelectedIndex);
+            filterRow.Filter = FilterString.GetFilterOperatorValue(this.operatorFilterComboBox.SelectedIndex, filterRow.Item);
+
+            //選択型の項目は値の選択位置を保存します。
+            if (FilterString.GetFilterOperatorType((FilterString.FilterItem)filterRow.Item) == FilterString.FilterOperatorType.Select)
+            {
+                filterRow.Value = this.valueFilterComboBox.SelectedIndex.ToString();
+            }
+            else
+            {
+                filterRow.Value = this.valueFilterTextBox.Text;
+            }
+        }
+
+        /// <summary>
+        /// 通知設定の先頭行に対象イベントログ種別を設定します。行がないときは追加します。
+        /// </summary>
+        private void SetNotificationRow()
+        {
+            if (this.notificationDataTable.Count == 0)
+            {
+                //暗号化される値は空文字で保存します。
+                FilterDataSet.NotificationRow notificationRow = this.notificationDataTable.NewNotificationRow();
+                notificationRow.NotificationName = string.Empty;
+                notificationRow.DetailFilter = false;
+                notificationRow.DetailQuery = string.Empty;
+                this.notificationDataTable.AddNotificationRow(notificationRow);
+            }
+
+            this.notificationDataTable[0].EventTypeScope = this.eventLogTypeScopeComboBox.SelectedIndex;
+        }
+
+        /// <summary>
+        /// 入力中のSMTPサーバ設定のテーブルを作成します。
+        /// </summary>
+        private MailSettingsDataSet.SmtpServerSettingsDataTable GetSmtpServerSettingsDataTable()
+        {
+            MailSettingsDataSet.SmtpServerSettingsDataTable smtpServerSettingsDataTable = new MailSettingsDataSet.SmtpServerSettingsDataTable();
+            MailSettingsDataSet.SmtpServerSettingsRow smtpServerSettingsRow = smtpServerSettingsDataTable.NewSmtpServerSettingsRow();
+            smtpServerSettingsRow.SmtpServer = this.smtpServerTextBox.Text;
+            smtpServerSettingsRow.Port = int.Parse(this.portTextBox.Text);
+            smtpServerSettingsRow.SslEnable = this.sslEnableCheckBox.Checked;
+            smtpServerSettingsRow.SmtpAuthUser = this.smtpAuthUserTextBox.Text;
+            smtpServerSettingsRow.SmtpAuthPassword = this.smtpAuthPasswordTextBox.Text;
+            smtpServerSettingsRow.FromAddress = this.fromAddressTextBox.Text;
+            smtpServerSettingsRow.FromAddressDisplayName = this.fromAddressDisplayNameTextBox.Text;
+            smtpServerSettingsRow.Subject = this.subjectTextBox.Text;
+            smtpServerSettingsDataTable.AddSmtpServerSettingsRow(smtpServerSettingsRow);
+
+            return smtpServerSettingsDataTable;
+        }
+
+        #endregion
     }
 }
