@@ -37,7 +37,8 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             Assert.Equal("Application", error.LogName);
             Assert.Equal("Classic", error.KeywordsDisplayNames);
             Assert.Equal(Environment.MachineName, error.MachineName, StringComparer.OrdinalIgnoreCase);
-            Assert.InRange(error.TimeCreated, from, to);
+            // The store keeps whole milliseconds, so the entry may read up to 1 ms before "from".
+            Assert.InRange(error.TimeCreated, from.AddMilliseconds(-1), to);
         }
     }
 }

@@ -81,6 +81,8 @@ namespace Jalnetra.NotifEventLogSecond.Tests
                 typeof(NotifEventLogSecondService).GetField("logToDateTime", Private).SetValue(service, DateTime.Now);
                 EventLog.WriteEntry("ServiceTest", "Kerberos pre-authentication failed", EventLogEntryType.Error, 4771);
                 EventLog.WriteEntry("ServiceTest", "not matched", EventLogEntryType.Error, 4772);
+                // The window ends (exclusive) at the tick's start in whole milliseconds; let that pass the entries.
+                System.Threading.Thread.Sleep(20);
 
                 Tick(service);
 
