@@ -200,13 +200,13 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                         string.Format(Resources.SendingEventLogException, exception.Message),
                         EventLogEntryType.Error,
                         /*ErrorEvent 206*/206);
-                    // Returning on a mail failure means that under Both the command step is
+                    // Returning on a mail failure means that under MailAndCommand the command step is
                     // skipped for this window.
                     return;
                 }
             }
 
-            // Under Both, the command runs only after mail succeeded.
+            // Under MailAndCommand, the command runs only after mail succeeded.
             if (commandRunType == CommandRunType.CommandOnly || commandRunType == CommandRunType.MailAndCommand)
             {
                 try
