@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
@@ -22,14 +24,38 @@ namespace Jalnetra.NotifEventLogSecond.Tests
         private static readonly string FilterFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Filter.xml");
         private static readonly string MailSettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MailSettings.xml");
 
-        private static T Get<T>(NotifEventLogUIForm form, string name)
+        private static T Get<T>(Form form, string name)
         {
-            return (T)typeof(NotifEventLogUIForm).GetField(name, Private).GetValue(form);
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
-        private static void Click(NotifEventLogUIForm form, string handler)
+        private static object Click(Form form, string handler)
         {
-            typeof(NotifEventLogUIForm).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
+            MethodInfo method = form.GetType().GetMethod(handler, Private);
+            return method.Invoke(form, method.GetParameters().Length == 0 ? null : new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action, closing any message box it opens; returns that box's title.</summary>
+        private static string CloseMessageBoxDuring(Form form, Action action)
+        {
+            string title = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal && open != form)
+                    {
+                        title = open.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return title;
         }
 
         private static NotifEventLogUIForm OpenOnFilterTab()
@@ -116,6 +142,80 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             Assert.Equal(Messages.GetString("InputErrorPortFailure"), Get<ErrorProvider>(form, "portErrorProvider").GetError(Get<TextBox>(form, "portTextBox")));
             Assert.False(File.Exists(FilterFile));
             form.Close();
+        }
+
+        [Fact]
+        public void DetailFilterPreviewsTheMatchingEntriesAndOkKeepsTheExpression()
+        {
+            File.Delete(FilterFile);
+            NotifEventLogUIForm form = OpenOnFilterTab();
+            EventLog.WriteEntry("DetailFilterTest", "logon failed", EventLogEntryType.Error, 4625);
+            EventLog.WriteEntry("DetailFilterTest", "disk almost full", EventLogEntryType.Warning, 2013);
+            EventLog.WriteEntry("DetailFilterTest", "service started", EventLogEntryType.Information, 7036);
+            Click(form, "SetNotificationRow");
+            FilterDataSet.NotificationDataTable notification = Get<FilterDataSet.NotificationDataTable>(form, "notificationDataTable");
+            DetailFilterForm detail = new DetailFilterForm(notification);
+            detail.Show();
+            string query = "ProviderName = 'DetailFilterTest' AND (Id = 4625 OR Level = 3)";
+            Get<RichTextBox>(detail, "editRichTextBox").Text = query;
+
+            Stopwatch watch = Stopwatch.StartNew();
+            Assert.Null(CloseMessageBoxDuring(detail, () =>
+            {
+                Click(detail, "previewButton_Click");
+                while (detail.UseWaitCursor && watch.ElapsedMilliseconds < 20000)
+                {
+                    Application.DoEvents();
+                }
+            }));
+            DataGridView preview = Get<DataGridView>(detail, "previewDataGridView");
+            Assert.Equal(new[] { 2013, 4625 }, ((EventLogDataSet.EventLogDataTable)preview.DataSource).Select(null, "Id").Select(row => (int)row["Id"]));
+            Click(detail, "okButton_Click");
+            Assert.True(notification[0].DetailFilter);
+            Assert.Equal(query, notification[0].DetailQuery);
+
+            detail = new DetailFilterForm(notification);
+            detail.Show();
+            Get<RichTextBox>(detail, "editRichTextBox").Text = " \u3000 ";
+            Click(detail, "okButton_Click");
+            Assert.False(notification[0].DetailFilter);
+            form.Close();
+        }
+
+        [Fact]
+        public void TestMailGoesToTheTypedAddressOrToEveryConfiguredDestination()
+        {
+            File.Delete(MailSettingsFile);
+            using (SmtpTestServer server = new SmtpTestServer())
+            {
+                NotifEventLogUIForm form = OpenOnFilterTab();
+                EnterSmtpServer(form, server.Port.ToString());
+                foreach (string address in new[] { "a@example.org", "b@example.org" })
+                {
+                    Get<TextBox>(form, "toAddressTextBox").Text = address;
+                    Click(form, "addToAddressButton_Click");
+                }
+                TestSendForm testSend = new TestSendForm((MailSettingsDataSet.SmtpServerSettingsDataTable)Click(form, "GetSmtpServerSettingsDataTable"),
+                    Get<MailSettingsDataSet.NotificationDestinationDataTable>(form, "notificationDestinationDataTable"),
+                    Get<MailSettingsDataSet.TestMailSettingDataTable>(form, "testMailSettingDataTable"));
+                testSend.Show();
+                Get<TextBox>(testSend, "testToAddressTextBox").Text = "tester@example.org";
+                Get<TextBox>(testSend, "testMessageTextBox").Text = "hello from the test";
+
+                string completeTitle = new ResourceManager("Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI.Properties.TestSendFormResource",
+                    typeof(TestSendForm).Assembly).GetString("TestMailCompleteTitle");
+                Assert.Equal(completeTitle, CloseMessageBoxDuring(testSend, () => Click(testSend, "sendButton_Click")));
+                Assert.True(server.WaitFor(1));
+                Assert.Equal(new[] { "tester@example.org" }, server.Mails[0].Recipients);
+                Assert.Equal("hello from the test", MimeKit.MimeMessage.Load(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(server.Mails[0].Data))).TextBody);
+
+                Get<RadioButton>(testSend, "settingDestinationRadioButton").Checked = true;
+                CloseMessageBoxDuring(testSend, () => Click(testSend, "sendButton_Click"));
+                Assert.True(server.WaitFor(2));
+                Assert.Equal(new[] { "a@example.org", "b@example.org" }, server.Mails[1].Recipients);
+                testSend.Close();
+                form.Close();
+            }
         }
     }
 }
