@@ -42,7 +42,7 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             return row;
         }
 
-        private static MimeMessage Parse(SmtpTestServer.Mail mail)
+        internal static MimeMessage Parse(SmtpTestServer.Mail mail)
         {
             return MimeMessage.Load(new MemoryStream(Encoding.ASCII.GetBytes(mail.Data)));
         }

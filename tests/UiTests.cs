@@ -207,7 +207,7 @@ namespace Jalnetra.NotifEventLogSecond.Tests
                 Assert.Equal(completeTitle, CloseMessageBoxDuring(testSend, () => Click(testSend, "sendButton_Click")));
                 Assert.True(server.WaitFor(1));
                 Assert.Equal(new[] { "tester@example.org" }, server.Mails[0].Recipients);
-                Assert.Equal("hello from the test", MimeKit.MimeMessage.Load(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(server.Mails[0].Data))).TextBody);
+                Assert.Equal("hello from the test", NotificationMailTests.Parse(server.Mails[0]).TextBody);
 
                 Get<RadioButton>(testSend, "settingDestinationRadioButton").Checked = true;
                 CloseMessageBoxDuring(testSend, () => Click(testSend, "sendButton_Click"));
