@@ -41,6 +41,9 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             }
             filterAccess.GetSelectedNotificationItem().AddSelectedNotificationItemRow(items);
             filterAccess.Save();
+            // Saving leaves the values in memory as they were, so a second save writes the same file.
+            Assert.Equal("4625", filterAccess.GetFilter()[0].Value);
+            filterAccess.Save();
 
             string text = File.ReadAllText(path);
             Assert.DoesNotContain("disk alerts", text);
@@ -81,6 +84,8 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             command.FileName = "/bin/true";
             command.Arguments = "%i";
             mailSettingsAccess.GetCommandSetting().AddCommandSettingRow(command);
+            mailSettingsAccess.Save();
+            Assert.Equal("mail.example.org", mailSettingsAccess.GetSmtpServerSettings()[0].SmtpServer);
             mailSettingsAccess.Save();
 
             string text = File.ReadAllText(path);

@@ -25,11 +25,11 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
         }
 
         /// <summary>
-        /// Encodes the values in place and leaves them encoded after writing. Until Load runs, the
-        /// rows in memory hold encoded text, and a second Save encodes them again.
+        /// Encodes the values in place for writing, then RejectChanges puts the plain values back.
         /// </summary>
         public void Save()
         {
+            this.filterDataSet.AcceptChanges();
             foreach(FilterDataSet.NotificationRow notificationRow in this.filterDataSet.Notification)
             {
                 notificationRow.NotificationName = Encryption.Encode(notificationRow.NotificationName);
@@ -42,6 +42,7 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
             }
 
             this.filterDataSet.WriteXml(filePath);
+            this.filterDataSet.RejectChanges();
         }
 
         public void Load()

@@ -42,7 +42,8 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
         /// </summary>
         public void Save()
         {
-            // データ暗号化
+            // データ暗号化 (書き込み後に RejectChanges で暗号化前の値へ戻す)
+            mailSettingsDataSet.AcceptChanges();
             foreach (MailSettingsDataSet.SmtpServerSettingsRow smtpServerSettingsRow in mailSettingsDataSet.SmtpServerSettings)
             {
                 smtpServerSettingsRow.SmtpServer = Encryption.Encode(smtpServerSettingsRow.SmtpServer);
@@ -67,6 +68,7 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
             }
             
             mailSettingsDataSet.WriteXml(filePath);
+            mailSettingsDataSet.RejectChanges();
         }
 
         /// <summary>
