@@ -89,6 +89,13 @@ namespace Jalnetra.NotifEventLogSecond.Tests
                 MimeMessage message = Parse(server.Mails[0]);
                 Assert.Equal("Test mail", message.Subject);
                 Assert.Equal("hello over ssl", message.TextBody);
+
+                // An empty user name sends without authenticating, as on the other path.
+                new NotificationMail.NotificationMail("127.0.0.1", 465, true, string.Empty, string.Empty, "watch@example.org", "Event Watch")
+                    .SendMail("Test mail", new List<string[]> { new[] { "a@example.org", "A" } }, "no login");
+
+                Assert.True(server.WaitFor(2));
+                Assert.DoesNotContain(server.Mails[1].Commands, command => command.StartsWith("AUTH"));
             }
         }
 
@@ -113,6 +120,9 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             File.WriteAllText(script, "#!/bin/sh\necho \"$@\" >> \"" + output + "\"\n");
             System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
 
+            // A program that can't be started is skipped without taking the process down.
+            new Command().Execute(Entries(), Path.Combine(folder, "missing.sh"), "%i");
+            Thread.Sleep(500);
             new Command().Execute(Entries(), script, "%i %s %l");
 
             for (int i = 0; i < 100 && (!File.Exists(output) || File.ReadAllLines(output).Length < 2); i++)

@@ -17,7 +17,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
             string arguments) {
 
             // Starts the programs on a separate thread, so Execute returns at once and never
-            // reports whether a start failed.
+            // reports whether a start failed; a program that can't be started is skipped.
             Thread runCommandThread = new Thread(() => {
                 string argument;
                 // The table is read on the worker thread after Execute returns, so the caller must
@@ -26,10 +26,15 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                     argument = this.GetArgumentsEventLogInformation( arguments, eventLogRow );
 
                     // UseShellExecute=false means fileName must be an executable file, not a
-                    // document or URL; no processes are waited on or disposed.
-                    Process.Start(
-                        new ProcessStartInfo(fileName, argument) { UseShellExecute=false, CreateNoWindow=true}
-                        );
+                    // document or URL; no process is waited on, and each handle is released at once.
+                    try {
+                        Process.Start(
+                            new ProcessStartInfo(fileName, argument) { UseShellExecute=false, CreateNoWindow=true}
+                            ).Dispose();
+                    }
+                    catch (Exception) {
+                        // The failure is not thrown on, since nothing on this thread would catch it.
+                    }
                     // Waits 100 ms between starts, so N rows take at least about N × 100 ms before
                     // all programs have been started.
                     Thread.Sleep(100);
@@ -74,7 +79,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                     if (!eventLogRow.IsLevelDisplayNameNull() && eventLogRow.LevelDisplayName.Length>0) {
                         argumentPattern = argumentPattern.Replace(
                             CommandArgumentType.Level.ToStringExtension(),
-                            eventLogRow.LevelDisplayName
+                            eventLogRow.LevelDisplayName.EscapeCommandArgument().WithDoubleQuotations()
                             );
                     }
                     else if (!eventLogRow.IsLevelNull()) {

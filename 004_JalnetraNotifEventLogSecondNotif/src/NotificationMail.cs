@@ -340,15 +340,14 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                 smtpClient.Send(notificationMailMassage);
             }
             catch (Exception) {
-                // Rethrows with the stack trace kept; the Dispose call below is skipped when the
-                // send fails.
+                // Rethrows with the stack trace kept; the finally block still releases both.
                 throw;
             }
-
-
-            // Disposing the message releases its resources after the send; the SmtpClient itself
-            // is never disposed here.
-            notificationMailMassage.Dispose();
+            finally {
+                // Disposing the message and the client releases their resources, sent or not.
+                notificationMailMassage.Dispose();
+                smtpClient.Dispose();
+            }
         }
 
         /// <summary>
@@ -398,9 +397,8 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
             // Smtp Clientにて接続確立
             TKMP.Net.SmtpClient implicitSslSmtpClient;
 
-            // This test differs from the other path: an empty user name still builds a CRAM-MD5
-            // credential here, and only null skips it.
-            if (this.mailSmtpUser != null) {
+            // As on the other path, an empty user name sends without credentials.
+            if (!string.IsNullOrEmpty(this.mailSmtpUser)) {
                 //SMTPのユーザ認証設定が存在する場合
                 implicitSslSmtpClient = new TKMP.Net.SmtpClient(
                     this.mailSmtpServer,
@@ -428,9 +426,13 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                     );
             }
 
-            implicitSslSmtpClient.SendMail(implicitSslMailWriter);
-            // Close runs only when SendMail does not throw.
-            implicitSslSmtpClient.Close();
+            try {
+                implicitSslSmtpClient.SendMail(implicitSslMailWriter);
+            }
+            finally {
+                // Close runs whether or not SendMail throws.
+                implicitSslSmtpClient.Close();
+            }
         }
 
 #endregion

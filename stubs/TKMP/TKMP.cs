@@ -46,8 +46,8 @@ namespace TKMP.Net {
         public AuthenticationProtocols AuthenticationProtocol { get; set; }
 
         /// <summary>
-        /// Connects with SSL from the start and authenticates when a credential with a user name was
-        /// given. Returns false instead of throwing when either fails.
+        /// Connects with SSL from the start and authenticates when a credential was given. Returns
+        /// false instead of throwing when either fails.
         /// </summary>
         public bool Connect() {
             this.client = new MailKit.Net.Smtp.SmtpClient();
@@ -56,8 +56,7 @@ namespace TKMP.Net {
             this.client.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
             try {
                 this.client.Connect(this.host, this.port, SecureSocketOptions.SslOnConnect);
-                // The caller builds a credential even for an empty user name; that sends without one.
-                if (this.auth != null && !string.IsNullOrEmpty(this.auth.User)) {
+                if (this.auth != null) {
                     this.client.Authenticate(this.auth.User, this.auth.Password);
                 }
                 return true;
