@@ -94,7 +94,7 @@ namespace Jalnetra.NotifEventLogSecond.Tests
         }
 
         [Fact]
-        public void TickWithoutTheFilterSettingsLogs203()
+        public void TickWithoutTheFilterSettingsOrTheirNotificationRowLogsTheError()
         {
             TestEventLogStore.Use();
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Filter.xml"));
@@ -103,6 +103,13 @@ namespace Jalnetra.NotifEventLogSecond.Tests
             Tick(new NotifEventLogSecondService());
 
             Assert.Equal(before + 1, ServiceEntries(203).Length);
+
+            new FilterAccess().Save();
+            before = ServiceEntries(202).Length;
+
+            Tick(new NotifEventLogSecondService());
+
+            Assert.Equal(before + 1, ServiceEntries(202).Length);
         }
     }
 }

@@ -88,12 +88,11 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
             EventLogCollector.EventLogCollector eventLogCollector =
                 new EventLogCollector.EventLogCollector(logFromDateTime, logToDateTime);
 
-            // Only the first notification row is read; an empty notification table throws here,
-            // outside any try block.
-            eventLogCollector.CollectLogType = (EventLogType)filterAccess.GetNotification()[0].EventTypeScope;
-
             try
             {
+                // Only the first notification row is read; an empty notification table throws here
+                // and is logged as a collection failure (202).
+                eventLogCollector.CollectLogType = (EventLogType)filterAccess.GetNotification()[0].EventTypeScope;
                 eventLogDataTable = eventLogCollector.GetEventLog();
             }
             catch (PlatformNotSupportedException)
@@ -103,6 +102,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                 // failing every tick.
                 ServiceController notifEventLogSecondController = new ServiceController("NotifEventLogSecond");
                 notifEventLogSecondController.Stop();
+                notifEventLogSecondController.Close();
                 return;
             }
             catch (Exception exception)
