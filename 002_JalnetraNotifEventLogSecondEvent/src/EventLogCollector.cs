@@ -67,17 +67,17 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
                     newEventLogRow.Level = readEventRecord.Level.Value;
 
                 // LevelDisplayName needs the provider's metadata and can throw; both paths fall
-                // back to the standard level name. If Level itself is null, Level.Value throws and
-                // the whole read stops, since the catch repeats the same access.
+                // back to the standard level name. An event with no level gives the empty name of
+                // LogAlways (0).
                 try
                 {
                     newEventLogRow.LevelDisplayName =
                         readEventRecord.LevelDisplayName ??
-                        GetStandardLogLevel(readEventRecord.Level.Value);
+                        GetStandardLogLevel(readEventRecord.Level.GetValueOrDefault());
                 }
                 catch (Exception)
                 {
-                    newEventLogRow.LevelDisplayName = GetStandardLogLevel(readEventRecord.Level.Value);
+                    newEventLogRow.LevelDisplayName = GetStandardLogLevel(readEventRecord.Level.GetValueOrDefault());
                 }
 
                 if (readEventRecord.ProviderId != null)
@@ -174,7 +174,9 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
 
 
                 getLogDataTable.AddEventLogRow(newEventLogRow);
+                readEventRecord.Dispose();
             }
+            eventLogReader.Dispose();
         }
 
         /// <summary>
@@ -263,15 +265,23 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
             var eventLogSession = new EventLogSession();
             foreach (string eventLogName in eventLogSession.GetLogNames())
             {
-                var eventLogType = new EventLogConfiguration(eventLogName).LogType;
-
-                // This relies on the numeric order of EventLogType (Administrative, Operational,
-                // Analytical, Debug), so one setting takes every log type up to and including the
-                // chosen one.
-                if (eventLogType <= collectLogType)
+                // A log that cannot be read without rights (e.g. Security) is skipped, and the
+                // other logs are still collected.
+                try
                 {
-                    var eventLogReader = new LogReader(eventLogName, logFromDateTime, logToDateTime);
-                    eventLogReader.GetLog(collectEventLogDataTable);
+                    var eventLogType = new EventLogConfiguration(eventLogName).LogType;
+
+                    // This relies on the numeric order of EventLogType (Administrative, Operational,
+                    // Analytical, Debug), so one setting takes every log type up to and including the
+                    // chosen one.
+                    if (eventLogType <= collectLogType)
+                    {
+                        var eventLogReader = new LogReader(eventLogName, logFromDateTime, logToDateTime);
+                        eventLogReader.GetLog(collectEventLogDataTable);
+                    }
+                }
+                catch (UnauthorizedAccessException)
+                {
                 }
             }
 

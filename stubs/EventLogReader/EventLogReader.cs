@@ -77,7 +77,7 @@ namespace System.Diagnostics.Eventing.Reader
         public bool ReverseDirection { get; set; }
     }
 
-    public class EventLogReader
+    public class EventLogReader : IDisposable
     {
         // Only the time bounds of the query are honoured: @SystemTime>="..." (inclusive) and
         // @SystemTime<"..." (exclusive), in UTC. A query without them returns every entry.
@@ -121,6 +121,11 @@ namespace System.Diagnostics.Eventing.Reader
         {
             return next < records.Count ? records[next++] : null;
         }
+
+        public void Dispose()
+        {
+            records.Clear();
+        }
     }
 
     public class EventProperty
@@ -133,7 +138,7 @@ namespace System.Diagnostics.Eventing.Reader
         public object Value { get; private set; }
     }
 
-    public class EventRecord
+    public class EventRecord : IDisposable
     {
         private const long ClassicKeyword = 0x80000000000000;
         private const long AuditSuccessKeyword = 0x20000000000000;
@@ -219,6 +224,11 @@ namespace System.Diagnostics.Eventing.Reader
         public string FormatDescription()
         {
             return description;
+        }
+
+        // The record holds no handle here; it is read from the store's entry when created.
+        public void Dispose()
+        {
         }
 
         // A user name becomes a SID only when it is a SID string or an account the system can resolve.
