@@ -23,7 +23,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             base.Dispose(disposing);
         }
 
-        private void InitializeComponentPart3()
+        private void InitializeDestinationAndFilterTabs()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(NotifEventLogUIForm));
             this.operatorErrorProvider.SetIconAlignment(this.addToAddressButton, ((ErrorIconAlignment)(resources.GetObject("addToAddressButton.IconAlignment8"))));

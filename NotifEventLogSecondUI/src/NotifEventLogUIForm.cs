@@ -49,8 +49,8 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         }
 
         /// <summary>
-        /// Leaves layout suspended and BeginInit unmatched; the InitializeComponentPart calls at
-        /// the end carry setup on.
+        /// Leaves layout suspended and BeginInit unmatched; the Initialize...Tabs calls at the end
+        /// carry setup on, one tab after another, and InitializeCommandTabAndForm ends it.
         /// </summary>
         private void InitializeComponent()
         {
@@ -549,11 +549,11 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             this.portErrorProvider.SetIconAlignment(this.smtpServerTextBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTextBox.IconAlignment3"))));
             this.smtpServerErrorProvider.SetIconAlignment(this.smtpServerTextBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTextBox.IconAlignment4"))));
             this.itemErrorProvider.SetIconAlignment(this.smtpServerTextBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTextBox.IconAlignment5"))));
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeSmtpServerAndDestinationTabs();
+            InitializeDestinationAndFilterTabs();
+            InitializeFilterAndSelectItemTabs();
+            InitializeSelectItemAndCommandTabs();
+            InitializeCommandTabAndForm();
         }
 
         #region イベント

@@ -8,7 +8,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 
     public partial class NotifEventLogUIForm : Form
     {
-		private void InitializeComponentPart5()
+		private void InitializeSelectItemAndCommandTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NotifEventLogUIForm));
 			// 

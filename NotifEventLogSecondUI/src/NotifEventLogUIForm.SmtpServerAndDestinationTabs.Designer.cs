@@ -17,7 +17,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         /// Every IconAlignment and IconPadding resource must exist with its cast type, or this
         /// throws.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSmtpServerAndDestinationTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NotifEventLogUIForm));
             this.executeCommandFileErrorProvider.SetIconAlignment(this.smtpServerTextBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("smtpServerTextBox.IconAlignment6"))));

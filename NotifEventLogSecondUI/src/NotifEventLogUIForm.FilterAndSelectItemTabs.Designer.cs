@@ -19,7 +19,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         /// Each resource key read here must exist with its cast type; a missing entry returns null
         /// and the unboxing casts throw.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFilterAndSelectItemTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NotifEventLogUIForm));
             this.portErrorProvider.SetIconAlignment(this.valueFilterComboBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("valueFilterComboBox.IconAlignment2"))));

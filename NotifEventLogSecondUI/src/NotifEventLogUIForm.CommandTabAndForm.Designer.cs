@@ -4,7 +4,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI {
     partial class NotifEventLogUIForm {
         #region Windows フォーム デザイナーで生成されたコード
 
-        void InitializeComponentPart6() {
+        void InitializeCommandTabAndForm() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NotifEventLogUIForm));
             this.itemErrorProvider.SetIconAlignment(this.descriptionLabel,
                 ((System.Windows.Forms.ErrorIconAlignment)
