@@ -28,27 +28,27 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
             // exactly the "to" time is not, so back-to-back windows neither drop nor repeat an
             // entry. Both bounds are turned to UTC because SystemTime in the XPath filter is
             // compared in UTC.
-            var eventLogQuertStr = string.Format("*[System/TimeCreated/@SystemTime>=\"{0}\"]",
+            var eventLogQueryString = string.Format("*[System/TimeCreated/@SystemTime>=\"{0}\"]",
                                                 logFromDateTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ"));
-            eventLogQuertStr += string.Format(" and *[System/TimeCreated/@SystemTime<\"{0}\"]",
+            eventLogQueryString += string.Format(" and *[System/TimeCreated/@SystemTime<\"{0}\"]",
                                               logToDateTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ"));
 
             // Newest events are asked for first; some logs refuse a reversed read, which is why
             // the constructor below is retried in forward order.
-            var eventLogQueryObj = new EventLogQuery(eventLogName, PathType.LogName, eventLogQuertStr)
+            var eventLogQuery = new EventLogQuery(eventLogName, PathType.LogName, eventLogQueryString)
                                        {ReverseDirection = true};
             EventLogReader eventLogReader;
 
             try
             {
-                eventLogReader = new EventLogReader(eventLogQueryObj);
+                eventLogReader = new EventLogReader(eventLogQuery);
             }
             catch (Exception)
             {
                 // On a second failure the exception leaves GetLog and no rows of this log are
                 // added.
-                eventLogQueryObj.ReverseDirection = false;
-                eventLogReader = new EventLogReader(eventLogQueryObj);
+                eventLogQuery.ReverseDirection = false;
+                eventLogReader = new EventLogReader(eventLogQuery);
             }
 
             EventRecord readEventRecord;
@@ -142,15 +142,15 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
                     // The names are joined by line breaks, e.g. "Audit Success" then "Classic"
                     // gives "Audit Success\r\nClassic". The column starts as DBNull, so it is set
                     // to empty before the first name is appended.
-                    foreach (var sKeywordsDisplayName in readEventRecord.KeywordsDisplayNames)
+                    foreach (var keywordsDisplayName in readEventRecord.KeywordsDisplayNames)
                     {
                         if (newEventLogRow.IsKeywordsDisplayNamesNull())
                             newEventLogRow.KeywordsDisplayNames = string.Empty;
 
                         if (newEventLogRow.KeywordsDisplayNames.Length > 0)
-                            newEventLogRow.KeywordsDisplayNames += "\r\n" + sKeywordsDisplayName;
+                            newEventLogRow.KeywordsDisplayNames += "\r\n" + keywordsDisplayName;
                         else
-                            newEventLogRow.KeywordsDisplayNames += sKeywordsDisplayName;
+                            newEventLogRow.KeywordsDisplayNames += keywordsDisplayName;
                     }
                 }
                 catch (Exception)
@@ -276,8 +276,8 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
                     // chosen one.
                     if (eventLogType <= collectLogType)
                     {
-                        var eventLogReader = new LogReader(eventLogName, logFromDateTime, logToDateTime);
-                        eventLogReader.GetLog(collectEventLogDataTable);
+                        var logReader = new LogReader(eventLogName, logFromDateTime, logToDateTime);
+                        logReader.GetLog(collectEventLogDataTable);
                     }
                 }
                 catch (UnauthorizedAccessException)

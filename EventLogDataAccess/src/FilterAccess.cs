@@ -36,9 +36,9 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
                 notificationRow.DetailQuery = Encryption.Encode(notificationRow.DetailQuery);
             }
 
-            foreach(FilterDataSet.FilterRow notificationRow in this.filterDataSet.Filter)
+            foreach(FilterDataSet.FilterRow filterRow in this.filterDataSet.Filter)
             {
-                notificationRow.Value = Encryption.Encode(notificationRow.Value);
+                filterRow.Value = Encryption.Encode(filterRow.Value);
             }
 
             this.filterDataSet.WriteXml(filePath);
@@ -57,9 +57,9 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
                 notificationRow.DetailQuery = Encryption.Decode(notificationRow.DetailQuery);
             }
 
-            foreach (FilterDataSet.FilterRow notificationRow in this.filterDataSet.Filter)
+            foreach (FilterDataSet.FilterRow filterRow in this.filterDataSet.Filter)
             {
-                notificationRow.Value = Encryption.Decode(notificationRow.Value);
+                filterRow.Value = Encryption.Decode(filterRow.Value);
             }
         }
 

@@ -114,13 +114,13 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                 return;
             }
 
-            EventLogFilter.EventLogFilter eventLogFileter =
+            EventLogFilter.EventLogFilter eventLogFilter =
                 new EventLogFilter.EventLogFilter();
             EventLogDataSet.EventLogDataTable filteredEventLogDataTable = new EventLogDataSet.EventLogDataTable();
 
             try
             {
-                filteredEventLogDataTable = eventLogFileter.FilteringEventLog(eventLogDataTable, filterAccess.GetFilterQuery());
+                filteredEventLogDataTable = eventLogFilter.FilteringEventLog(eventLogDataTable, filterAccess.GetFilterQuery());
             }
             catch (Exception exception)
             {
@@ -156,12 +156,12 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
             // With no command setting row, the default is mail only and the command path and
             // arguments stay empty.
             CommandRunType commandRunType = CommandRunType.MailOnly;
-            string eventLogFilePath = string.Empty;
+            string commandFileName = string.Empty;
             string arguments = string.Empty;
             if (mailSettingsAccess.GetCommandSetting().Count > 0)
             {
                 commandRunType = (CommandRunType)mailSettingsAccess.GetCommandSetting()[0].RunType;
-                eventLogFilePath = mailSettingsAccess.GetCommandSetting()[0].FileName;
+                commandFileName = mailSettingsAccess.GetCommandSetting()[0].FileName;
                 arguments = mailSettingsAccess.GetCommandSetting()[0].Arguments;
             }
 
@@ -192,7 +192,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                     notifEventLogSecondEventLog.WriteEntry(
                         string.Format(Resources.SentEventLogInformation, sentNumber),
                         EventLogEntryType.Information,
-                        /*InfomationEvent 401*/401);
+                        /*InformationEvent 401*/401);
                 }
                 catch (Exception exception)
                 {
@@ -212,12 +212,12 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                 try
                 {
                     Command command = new Command();
-                    command.Execute(filteredEventLogDataTable, eventLogFilePath, arguments);
+                    command.Execute(filteredEventLogDataTable, commandFileName, arguments);
                 }
                 catch (Exception exception)
                 {
                     notifEventLogSecondEventLog.WriteEntry(
-                        string.Format(Resources.ExecutingCommandExeption, exception.Message),
+                        string.Format(Resources.ExecutingCommandException, exception.Message),
                         EventLogEntryType.Error,
                         /*ErrorEvent 207*/207);
                     return;

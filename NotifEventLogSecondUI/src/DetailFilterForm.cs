@@ -755,17 +755,17 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             UseWaitCursor = true;
 
             // 引数用リストオブジェクト作成
-            List<string> argment = new List<string>();
+            List<string> arguments = new List<string>();
 
             // 引数用リストにワーカーの引数を設定
-            argment.Add(testSearchMinuteNumericUpDown.Value.ToString());
+            arguments.Add(testSearchMinuteNumericUpDown.Value.ToString());
             // Both arguments are read here on the UI thread because DoWork runs on a pool thread
             // and must not touch the controls. The order (minutes at index 0, query at index 1)
             // must match the reads in DoWork.
-            argment.Add(editRichTextBox.Text);
+            arguments.Add(editRichTextBox.Text);
 
             // バックグラウンド処理を行う
-            previewBackgroundWorker.RunWorkerAsync(argment);
+            previewBackgroundWorker.RunWorkerAsync(arguments);
         }
 
         /// <summary>
@@ -815,16 +815,16 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
                 = new EventLogFilter.EventLogFilter();
 
             // フィルタリング
-            EventLogDataSet.EventLogDataTable eventLogFilterdDataTable
+            EventLogDataSet.EventLogDataTable filteredEventLogDataTable
                 = new EventLogDataSet.EventLogDataTable();
             // Filtering also runs on the worker thread, so an expression the filter cannot parse
             // surfaces as e.Error rather than crashing the form.
-            eventLogFilterdDataTable
+            filteredEventLogDataTable
                 = eventLogFilter.FilteringEventLog(
                     eventLogDataTable, query);
 
             // ワーカーに結果をセット
-            e.Result = eventLogFilterdDataTable;
+            e.Result = filteredEventLogDataTable;
         }
 
         /// <summary>

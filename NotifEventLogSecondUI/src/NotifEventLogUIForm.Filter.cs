@@ -269,9 +269,9 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
 
         private void selectCommandFileButton_Click(object sender, EventArgs e)
         {
-            DialogResult dataGridViewResult = this.executingFileOpenFileDialog.ShowDialog(this);
+            DialogResult openFileDialogResult = this.executingFileOpenFileDialog.ShowDialog(this);
             // A cancelled dialog leaves the existing path unchanged.
-            if (dataGridViewResult == DialogResult.OK)
+            if (openFileDialogResult == DialogResult.OK)
             {
                 this.selectCommandFileTextBox.Text = this.executingFileOpenFileDialog.FileName;
             }

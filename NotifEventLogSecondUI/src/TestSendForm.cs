@@ -133,7 +133,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             //SMTPサーバの設定情報を取得
             MailSettingsDataSet.SmtpServerSettingsRow dataRow = smtpServerSettingsDataTable[0];
             //メール送信オブジェクトを生成
-            NotificationMail.NotificationMail nm = new NotificationMail.NotificationMail(dataRow.SmtpServer, 
+            NotificationMail.NotificationMail notificationMail = new NotificationMail.NotificationMail(dataRow.SmtpServer, 
                 dataRow.Port, dataRow.SslEnable, dataRow.SmtpAuthUser, dataRow.SmtpAuthPassword, 
                 dataRow.FromAddress, dataRow.FromAddressDisplayName);
 
@@ -163,7 +163,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             try
             {
                 //メール送信
-                nm.SendMail(dataRow.Subject.Length > 0 ? dataRow.Subject : defaultSubject,
+                notificationMail.SendMail(dataRow.Subject.Length > 0 ? dataRow.Subject : defaultSubject,
                     sendDestination, testMessageTextBox.Text);
             }
             catch (System.Exception ex)

@@ -282,7 +282,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
             smtpClient.EnableSsl = this.mailSsl;
 
             // Mail設定内容
-            MailMessage notificationMailMassage = new MailMessage();
+            MailMessage notificationMailMessage = new MailMessage();
             // Japanese is chosen when either the UI culture or the formatting culture is "ja" or
             // "ja-JP"; any other culture takes the UTF-8 branch.
             if (CultureInfo.CurrentUICulture.Name == CultureInfo.GetCultureInfo("ja").Name ||
@@ -293,7 +293,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                 // 日本語の場合処理
 
                 // 送信者
-                notificationMailMassage.From
+                notificationMailMessage.From
                     = new MailAddress(
                         this.mailFromAddress, GetIso2022JpEncodeString(this.mailFromAddressDisplayName));
 
@@ -301,7 +301,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
                 toList.ForEach(toAddressList => {
                     // Each entry needs at least two elements: [0] the address and [1] the display
                     // name. An empty name becomes an empty encoded word.
-                    notificationMailMassage.To.Add(new MailAddress(
+                    notificationMailMessage.To.Add(new MailAddress(
                         toAddressList[0],
                         GetIso2022JpEncodeString(toAddressList[1])
                         ));
@@ -309,35 +309,35 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
 
                 // The subject is passed in already encoded as a MIME encoded word, so MailMessage
                 // does not encode it again.
-                notificationMailMassage.Subject = GetIso2022JpEncodeString(subject);
-                notificationMailMassage.Body = message;
+                notificationMailMessage.Subject = GetIso2022JpEncodeString(subject);
+                notificationMailMessage.Body = message;
                 // Characters that ISO-2022-JP cannot represent are replaced when the body is
                 // encoded.
-                notificationMailMassage.BodyEncoding = Encoding.GetEncoding("iso-2022-jp");
+                notificationMailMessage.BodyEncoding = Encoding.GetEncoding("iso-2022-jp");
 
             }
             else {
                 // 送信者
-                notificationMailMassage.From
+                notificationMailMessage.From
                     = new MailAddress(
                         this.mailFromAddress, this.mailFromAddressDisplayName);
 
                 // 受信者
                 toList.ForEach(toAddressList => {
-                    notificationMailMassage.To.Add(new MailAddress(
+                    notificationMailMessage.To.Add(new MailAddress(
                         toAddressList[0], toAddressList[1]
                         ));
                 });
 
-                notificationMailMassage.SubjectEncoding = Encoding.UTF8;
-                notificationMailMassage.Subject = subject;
-                notificationMailMassage.Body = message;
-                notificationMailMassage.BodyEncoding = Encoding.UTF8;
+                notificationMailMessage.SubjectEncoding = Encoding.UTF8;
+                notificationMailMessage.Subject = subject;
+                notificationMailMessage.Body = message;
+                notificationMailMessage.BodyEncoding = Encoding.UTF8;
             }
 
             // Mail送信
             try {
-                smtpClient.Send(notificationMailMassage);
+                smtpClient.Send(notificationMailMessage);
             }
             catch (Exception) {
                 // Rethrows with the stack trace kept; the finally block still releases both.
@@ -345,7 +345,7 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
             }
             finally {
                 // Disposing the message and the client releases their resources, sent or not.
-                notificationMailMassage.Dispose();
+                notificationMailMessage.Dispose();
                 smtpClient.Dispose();
             }
         }

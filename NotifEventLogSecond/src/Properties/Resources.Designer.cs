@@ -71,9 +71,9 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond.Properties {
         /// <summary>
         ///   Could not run the command: {0} に類似しているローカライズされた文字列を検索します。
         /// </summary>
-        internal static string ExecutingCommandExeption {
+        internal static string ExecutingCommandException {
             get {
-                return ResourceManager.GetString("ExecutingCommandExeption", resourceCulture);
+                return ResourceManager.GetString("ExecutingCommandException", resourceCulture);
             }
         }
         
