@@ -247,8 +247,6 @@ namespace Jalnetra.NotifEventLogSecond.EventLogCollector
 
         private EventLogDataTable collectEventLogDataTable = new EventLogDataTable();
 
-        private Queue<string> eventLogQueue = new Queue<string>();
-
 
         public EventLogCollector(DateTime fromDateTime, DateTime toDateTime)
         {

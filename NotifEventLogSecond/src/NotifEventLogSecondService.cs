@@ -83,7 +83,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                 return;
             }
 
-            EventLogDataSet.EventLogDataTable eventLogDataTable = new EventLogDataSet.EventLogDataTable();
+            EventLogDataSet.EventLogDataTable eventLogDataTable;
 
             EventLogCollector.EventLogCollector eventLogCollector =
                 new EventLogCollector.EventLogCollector(logFromDateTime, logToDateTime);
@@ -116,7 +116,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
 
             EventLogFilter.EventLogFilter eventLogFilter =
                 new EventLogFilter.EventLogFilter();
-            EventLogDataSet.EventLogDataTable filteredEventLogDataTable = new EventLogDataSet.EventLogDataTable();
+            EventLogDataSet.EventLogDataTable filteredEventLogDataTable;
 
             try
             {
@@ -182,8 +182,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecond
                     smtpServerSettingsRow.FromAddress,
                     !smtpServerSettingsRow.IsFromAddressDisplayNameNull() ? smtpServerSettingsRow.FromAddressDisplayName : string.Empty);
 
-                    int sentNumber = 0;
-                    sentNumber = notificationMail.SendMail(
+                    int sentNumber = notificationMail.SendMail(
                         smtpServerSettingsRow.Subject.Length > 0 ? smtpServerSettingsRow.Subject : defaultSubject,
                         mailSettingsAccess.GetNotificationDestinationList(),
                         filteredEventLogDataTable,

@@ -743,7 +743,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void PreviewEventLog()
         {
             // バックグラウンドワーカー動作中の場合は処理を終了
-            if (previewBackgroundWorker.IsBusy != false)
+            if (previewBackgroundWorker.IsBusy)
             {
                 // A BackgroundWorker throws InvalidOperationException if RunWorkerAsync is called
                 // while it is busy. Returning before the wait cursor is set means the running
@@ -776,10 +776,6 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void previewBackgroundWorker_DoWork(object sender,
             DoWorkEventArgs e)
         {
-            // The sender is the preview worker wired in the designer; each run receives its own
-            // argument list.
-            BackgroundWorker worker = (BackgroundWorker)sender;
-
             // 引数をセット
             int collectPeriod = Convert.ToInt32(
                 ((List<string>)e.Argument)[0]);
@@ -804,22 +800,19 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             eventLogCollector.CollectLogType = (EventLogType)eventTypeScope;
 
             // イベントログを取得
-            EventLogDataSet.EventLogDataTable eventLogDataTable
-                = new EventLogDataSet.EventLogDataTable();
             // Collection runs on the worker thread. Any exception it throws is not caught here and
             // reaches the completion handler as e.Error.
-            eventLogDataTable = eventLogCollector.GetEventLog();
+            EventLogDataSet.EventLogDataTable eventLogDataTable
+                = eventLogCollector.GetEventLog();
 
             // フィルタリングクラスのインスタンス作成
             EventLogFilter.EventLogFilter eventLogFilter
                 = new EventLogFilter.EventLogFilter();
 
             // フィルタリング
-            EventLogDataSet.EventLogDataTable filteredEventLogDataTable
-                = new EventLogDataSet.EventLogDataTable();
             // Filtering also runs on the worker thread, so an expression the filter cannot parse
             // surfaces as e.Error rather than crashing the form.
-            filteredEventLogDataTable
+            EventLogDataSet.EventLogDataTable filteredEventLogDataTable
                 = eventLogFilter.FilteringEventLog(
                     eventLogDataTable, query);
 

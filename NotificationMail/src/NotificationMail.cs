@@ -339,10 +339,6 @@ namespace Jalnetra.NotifEventLogSecond.NotificationMail {
             try {
                 smtpClient.Send(notificationMailMessage);
             }
-            catch (Exception) {
-                // Rethrows with the stack trace kept; the finally block still releases both.
-                throw;
-            }
             finally {
                 // Disposing the message and the client releases their resources, sent or not.
                 notificationMailMessage.Dispose();
