@@ -136,10 +136,10 @@ namespace Jalnetra.NotifEventLogSecond.EventLogDataAccess
                 // becomes 'O''Brien'.
                 string value = filterRow.Value == null ? null : filterRow.Value.Replace("'", "''");
 
-                // For these two operator codes the value is wrapped in % wildcards, so abc becomes
+                // For LIKE and NOT LIKE the value is wrapped in % wildcards, so abc becomes
                 // '%abc%'.
-                if (filterRow.Filter == 64
-                    || filterRow.Filter == 128)
+                if (filterRow.Filter == (int)FilterString.FilterOperator.Like
+                    || filterRow.Filter == (int)FilterString.FilterOperator.NotLike)
                 {
                     filterQueryString += "'%" + value + "%'";
                 }

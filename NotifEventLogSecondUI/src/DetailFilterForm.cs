@@ -302,7 +302,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void logAlwaysLevelCodeButton_Click(object sender, EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 0.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.LogAlways).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();
@@ -316,7 +316,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void criticalLevelCodeButton_Click(object sender, EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 1.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.Critical).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();
@@ -330,7 +330,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void errorLevelCodeButton_Click(object sender, EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 2.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.Error).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();
@@ -344,7 +344,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void warningLevelCodeButton_Click(object sender, EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 3.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.Warning).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();
@@ -359,7 +359,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
             EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 4.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.Informational).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();
@@ -373,7 +373,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
         private void verboseLevelCodeButton_Click(object sender, EventArgs e)
         {
             // カーソル位置にテキストボックスに項目名文字列を入力
-            editRichTextBox.SelectedText = 5.ToString();
+            editRichTextBox.SelectedText = ((int)StandardEventLevel.Verbose).ToString();
 
             // テキストボックスにフォーカス設定
             editRichTextBox.Focus();

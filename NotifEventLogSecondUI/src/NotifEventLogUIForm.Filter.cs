@@ -74,7 +74,7 @@ namespace Jalnetra.NotifEventLogSecond.NotifEventLogSecondUI
                 if (firstFilterRow != null)
                 {
                     //「AND/OR」を設定します。
-                    firstFilterRow.AndOr = 0;
+                    firstFilterRow.AndOr = (int)FilterString.AndOr.Empty;
                 }
 
             }
